@@ -27,7 +27,10 @@ public class SkinTests
     public void Cache()
     {
         Bitmap content = new Bitmap(3, 3);
-        Skin.Cache(dir + "./logo.png", content);
-        Assert.Same(content, Skin.GetImage(dir + "./logo.png"));
+        Skin.Cache(dir + "none.png", content);
+        Assert.Same(content, Skin.GetImage("none"));
+        Icon icon = SystemIcons.Application;
+        Skin.Cache(dir + "none.ico", icon);
+        Assert.Same(icon, Skin.GetIcon("none"));
     }
 }

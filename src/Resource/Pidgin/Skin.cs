@@ -38,14 +38,20 @@ class Skin
     static public Icon GetIcon(string file)
     {
         file = CorrectName(file,"ico");
-        Cache(file,new Icon(file));
+        if (!isCached(file))
+        {
+            Cache(file,new Icon(file));
+        }
         return (Icon)cache[file];
     }
 
     static public Image GetImage(string file)
     {
         file = CorrectName(file,"png");
-        Cache(file,new Bitmap(file));
+        if (!isCached(file))
+        {
+            Cache(file,new Bitmap(file));
+        }
         return (Bitmap)cache[file];
     }
 }
