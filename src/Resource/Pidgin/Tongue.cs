@@ -16,7 +16,7 @@ class Tongue
     /// </summary>
     public static string System
     {
-        get { return CultureInfo.CurrentCulture.ToString().Split('-')[0]; ; }
+        get { return CultureInfo.CurrentCulture.ToString().Split('-')[0]; }
     }
 
     /// <summary>
