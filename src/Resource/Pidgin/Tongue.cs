@@ -34,7 +34,7 @@ class Tongue
         string path = GetPath(lang);
         if (File.Exists(path))
         {
-            string content = File.OpenText(path).ReadToEnd().ToString();
+            string content = File.OpenText(path).ReadToEnd();
             string[] lines = content.Split('\n');
             foreach (string line in lines)
             {
